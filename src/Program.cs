@@ -29,10 +29,10 @@ public class BaltieConsole
             {
                 new BaltieConsole();
             }
-            catch (ThreadAbortException e)
+            catch (ThreadAbortException)
             {
             }
-            catch (XThreadAbortException e)
+            catch (XThreadAbortException)
             {
             }
             catch (Exception e)
