@@ -1,9 +1,7 @@
 using SGP.XUtility;
 using System;
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
 using System.Threading;
-using System.Windows.Forms;
 
 namespace BaltieProject;
 
